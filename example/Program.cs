@@ -50,3 +50,21 @@ new AroundMeLeaderboardRequest_HSL().SetEntryCount(3).SetIncludeFirst(1).Send(re
 });
 new LeaderboardDataRequest_HLL().SetEntryCount(2).SetOffset(4).Send(response => print("HLL table, 2 from offset 4", response.Data_HLL, hll));
 new AroundMeLeaderboardRequest_HLL().SetEntryCount(3).Send(response => print("HLL around player-4", response.Data_HLL, hll));
+
+// The special offer panel, played as the game would.
+SpecialOfferPanel panel = OfferScene.build();
+void state(string step)
+{
+	ShopBundleButton button = panel.shopButtonTemplate;
+	Console.WriteLine($"{step}: button shows '{button.titleLabel.text}' {button.priceLabel.text}, offer ends in {button.timerLabel.text}; panel on show: {panel.gameObject.activeSelf}");
+}
+SpecialOfferPanel.showOffer();
+state("Offer shown");
+SpecialOfferPanel.showOffer();
+state("Offer shown again");
+panel.forceItemChange("bundle.legend");
+state("Forced bundle.legend");
+panel.shopButtonTemplate.buttonWasPressed();
+state("Buy clicked (billing answers unpaid)");
+SingletonMono<CloseButton>.instance.closeButtonWasPressed();
+state("Close clicked");

@@ -1,0 +1,7 @@
+[System.Serializable]
+public sealed class EconomyItem
+{
+	public string itemID;
+	public string title;
+	public string price;
+}
