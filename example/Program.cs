@@ -1,5 +1,6 @@
-// Example: the game's caller of its GameSparks API. It puts rows in the service stand-in's boards,
-// sends each request through Send and prints the typed answers.
+// Example: the game's caller of its GameSparks API, then the host of its special offer panel. It puts
+// rows in the service stand-in's boards, sends each request through Send and prints the typed
+// answers; then it plays the panel as the game would and prints what it shows.
 using System;
 using System.Collections.Generic;
 using System.Linq;
