@@ -1,4 +1,3 @@
-using StringIO = System.IO;
 using UnityEngine;
 using  UnityEngine.UI; 
 
